@@ -13,8 +13,7 @@ namespace QUARANIA
             builder.PersistSecurityInfo = true;
             builder.UserID = username ?? string.Empty;
             builder.Password = password ?? string.Empty;
-            string cnn = builder.ConnectionString;
-            using (System.Data.SqlClient.SqlConnection cn = new System.Data.SqlClient.SqlConnection(cnn))
+            using (System.Data.SqlClient.SqlConnection cn = new System.Data.SqlClient.SqlConnection(builder.ConnectionString))
             {
                 try
                 {
